@@ -51,9 +51,9 @@ namespace PR_1 {
 				Console.WriteLine("***********");
 				Console.WriteLine(pt[h]);
 				Console.WriteLine(pt_i[h]);
-				// Takes the character's UTF-16 code, not the digit: '0' gives 48, '4' gives 52.
-				int pt_c = pt[h];
-				int pt_c_i = pt_i[h];
+				int pt_c = pt[h] - '0';
+				int pt_c_i = pt_i[h] - '0';
+				ct += alphabet[pt_c, pt_c_i];
 				Console.WriteLine("////////////////");
 				Console.WriteLine(pt_c);
 				Console.WriteLine(pt_c_i);
